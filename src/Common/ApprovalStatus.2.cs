@@ -1,0 +1,9 @@
+namespace VelmeNex.Common
+{
+    public enum ApprovalStatus
+    {
+        Pending = 0,
+        Approved = 1,
+        Rejected = 2
+    }
+}
