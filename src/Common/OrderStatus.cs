@@ -58,9 +58,7 @@ namespace VelmeNex.Common
         /// </summary>
         public static OrderStatus ParseStatus(string? statusText)
         {
-            // ToLower uses the current culture, which can change how letters convert under some
-            // cultures.
-            return statusText?.ToLower() switch
+            return statusText?.ToLowerInvariant() switch
             {
                 "pending" => OrderStatus.Pending,
                 "processing" => OrderStatus.Processing,

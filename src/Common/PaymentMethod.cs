@@ -54,7 +54,7 @@ namespace VelmeNex.Common
         /// </summary>
         public static PaymentMethod ParseMethod(string? methodText)
         {
-            return methodText?.ToLower() switch
+            return methodText?.ToLowerInvariant() switch
             {
                 "cashondelivery" or "cash on delivery" or "cod" => PaymentMethod.CashOnDelivery,
                 "card" => PaymentMethod.Card,

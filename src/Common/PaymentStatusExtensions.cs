@@ -28,7 +28,7 @@ namespace VelmeNex.Common
 
         public static PaymentStatus ParseStatus(string statusText)
         {
-            return statusText?.ToLower() switch
+            return statusText?.ToLowerInvariant() switch
             {
                 "pending" => PaymentStatus.Pending,
                 "completed" => PaymentStatus.Completed,
