@@ -41,7 +41,7 @@ namespace VelmeNex.DTOs
         /// <summary>
         /// Inclusive: 0 and 100 are both accepted; null means no discount.
         /// </summary>
-        [Range(0, 100, ErrorMessage = "Discount percentage must be between 0 and 100")]
+        [Range(0.0, 100.0, ErrorMessage = "Discount percentage must be between 0 and 100")]
         public decimal? DiscountPercentage { get; set; }
 
         public string? DivisionCode { get; set; }

@@ -43,7 +43,7 @@ namespace VelmeNex.DTOs
         /// A null discount passes Range, so the discount fields are truly optional. When a discount
         /// is given it must be between 0 and 100 inclusive.
         /// </summary>
-        [Range(0, 100, ErrorMessage = "Discount percentage must be between 0 and 100")]
+        [Range(0.0, 100.0, ErrorMessage = "Discount percentage must be between 0 and 100")]
         public decimal? DiscountPercentage { get; set; }
 
         [Range(0, double.MaxValue, ErrorMessage = "Discounted price must be non-negative")]

@@ -46,7 +46,7 @@ namespace VelmeNex.DTOs
         /// <summary>
         /// Both bounds are inclusive, so 0 and 100 are allowed.
         /// </summary>
-        [Range(0, 100, ErrorMessage = "Discount percentage must be between 0 and 100")]
+        [Range(0.0, 100.0, ErrorMessage = "Discount percentage must be between 0 and 100")]
         public decimal? DiscountPercentage { get; set; }
 
         public string? DivisionCode { get; set; }

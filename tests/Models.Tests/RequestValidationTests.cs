@@ -102,7 +102,7 @@ namespace VelmeNex.Tests
                 "MOQ must be at least 1",
                 "Price must be greater than 0",
                 "Discount percentage must be between 0 and 100"
-            }, Errors(new CreateProductDto { Name = "", MOQ = 0, Price = 0m, DiscountPercentage = 101m }));
+            }, Errors(new CreateProductDto { Name = "", MOQ = 0, Price = 0m, DiscountPercentage = 100.5m }));
 
             Assert.Empty(Errors(new UpdateProductDto { ProductId = Guid.NewGuid() }));
             Assert.Equal(new[]
@@ -110,7 +110,7 @@ namespace VelmeNex.Tests
                 "MOQ must be at least 1",
                 "Price must be greater than 0",
                 "Discount percentage must be between 0 and 100"
-            }, Errors(new UpdateProductDto { ProductId = Guid.NewGuid(), MOQ = 0, Price = 0m, DiscountPercentage = -1m }));
+            }, Errors(new UpdateProductDto { ProductId = Guid.NewGuid(), MOQ = 0, Price = 0m, DiscountPercentage = -0.4m }));
         }
 
         [Fact]
@@ -127,7 +127,8 @@ namespace VelmeNex.Tests
             var line = ValidLine();
             line.Quantity = 0;
             line.BatchNo = "";
-            Assert.Equal(new[] { "Quantity must be at least 1", "Batch number is required" }, Errors(line));
+            line.DiscountPercentage = 100.5m;
+            Assert.Equal(new[] { "Quantity must be at least 1", "Discount percentage must be between 0 and 100", "Batch number is required" }, Errors(line));
 
             var statusUpdate = new UpdateOrderStatusDto { OrderId = Guid.NewGuid() };
             Assert.Equal(new[] { "Order status is required" }, Errors(statusUpdate));
