@@ -1,5 +1,3 @@
-// Models/DTOs/MonthlyPerformanceDto.cs
-
 namespace VelmeNex.DTOs
 {
     /// <summary>

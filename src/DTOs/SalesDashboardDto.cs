@@ -1,4 +1,3 @@
-// Models/DTOs/SalesDashboardDto.cs
 using System.Collections.Generic;
 
 namespace VelmeNex.DTOs

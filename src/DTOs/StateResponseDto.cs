@@ -1,4 +1,3 @@
-// Models/DTOs/StateResponseDto.cs
 using System;
 
 namespace VelmeNex.DTOs

@@ -1,4 +1,3 @@
-// Models/DTOs/UpdateCompanyInfoDto.cs
 using System.ComponentModel.DataAnnotations;
 
 namespace VelmeNex.DTOs

@@ -1,4 +1,3 @@
-// Models/DTOs/UpdateCustomerDto.cs
 using System;
 using System.ComponentModel.DataAnnotations;
 
