@@ -16,11 +16,11 @@ namespace VelmeNex.Common
         public const string MarketingAdmin = "MarketingAdmin";
 
         public static readonly string[] AllowedRoles = 
-            { "Doctor", "SalesExecutive", "TM", "RM", "ZM", "BU" };
+            { Doctor, SalesExecutive, TM, RM, ZM, BU };
 
         // Roles that are allowed for OTP login
         public static readonly string[] OtpAllowedRoles = 
-            { "Doctor", "TM", "RM", "ZM", "BU", "SalesExecutive" };
+            { Doctor, TM, RM, ZM, BU, SalesExecutive };
 
         // All available roles in system
         public static readonly string[] AllRoles = 
@@ -50,7 +50,7 @@ namespace VelmeNex.Common
             return role?.Equals(Admin, StringComparison.OrdinalIgnoreCase) == true;
         }
 
-        public static readonly string[] SalesExecutiveAllowedRoles = { "SalesExecutive", "TM", "RM", "ZM", "BU" };
+        public static readonly string[] SalesExecutiveAllowedRoles = { SalesExecutive, TM, RM, ZM, BU };
 
         public static bool IsSalesExecutiveAllowedRoles(string role)
         {
