@@ -26,8 +26,8 @@ namespace VelmeNex.DTOs
         public int? DaysSinceLastBill { get; set; }
         public int? PaymentPendingDays { get; set; }
         /// <summary>
-        /// The percentages are decimals. The shown code does not fix whether they are on a 0–1 or
-        /// 0–100 scale.
+        /// The percentages are decimals. Nothing here fixes whether they are on a 0–1 or 0–100
+        /// scale.
         /// </summary>
         public decimal DeliveryPercentage { get; set; }
         public decimal InProgressPercentage { get; set; }

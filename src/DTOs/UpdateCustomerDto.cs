@@ -100,8 +100,8 @@ namespace VelmeNex.DTOs
         public FileUploadDto? AddressProofFile { get; set; }
         public FileUploadDto? DoctorDeclarationFile { get; set; }
         /// <summary>
-        /// Unlike the other file properties this one has no File suffix, unlike
-        /// HospitalRegistrationCertificateFile in the document DTOs.
+        /// Unlike the other file properties this one has no File suffix; the document DTOs call it
+        /// HospitalRegistrationCertificateFile.
         /// </summary>
         public FileUploadDto? HospitalRegistrationCertificate { get; set; }
 
